@@ -1,0 +1,91 @@
+namespace InternetTest.Views {
+    
+    
+    /// <summary>
+    /// WiFiPage
+    /// </summary>
+    public partial class WiFiPage : global::System.Windows.Controls.UserControl, global::System.Windows.Markup.IComponentConnector {
+        
+        private bool _contentLoaded;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Controls.RadioButton WiFiTabBtn;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Controls.RadioButton AdapterTabBtn;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Controls.Grid WiFiNetworksPage;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Media.RotateTransform SpinTransform1;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Controls.StackPanel ScanningPanel;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Media.RotateTransform SpinTransform;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Controls.StackPanel NoNetworksPanel;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
+        internal global::System.Windows.Controls.Grid AdaptersPage;
+        
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "9.0.8.0")]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Uri resourceLocater = new System.Uri("/InternetTest;component/views/wifipage.xaml", System.UriKind.Relative);
+            
+            #line 1 "..\..\..\..\Views\WiFiPage.xaml"
+            System.Windows.Application.LoadComponent(this, resourceLocater);
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "9.0.8.0")]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1800:DoNotCastUnnecessarily")]
+        void global::System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId)
+            {
+            case 1:
+            this.WiFiTabBtn = ((global::System.Windows.Controls.RadioButton)(target));
+            return;
+            case 2:
+            this.AdapterTabBtn = ((global::System.Windows.Controls.RadioButton)(target));
+            return;
+            case 3:
+            this.WiFiNetworksPage = ((global::System.Windows.Controls.Grid)(target));
+            return;
+            case 4:
+            this.SpinTransform1 = ((global::System.Windows.Media.RotateTransform)(target));
+            return;
+            case 5:
+            this.ScanningPanel = ((global::System.Windows.Controls.StackPanel)(target));
+            return;
+            case 6:
+            this.SpinTransform = ((global::System.Windows.Media.RotateTransform)(target));
+            return;
+            case 7:
+            this.NoNetworksPanel = ((global::System.Windows.Controls.StackPanel)(target));
+            return;
+            case 8:
+            this.AdaptersPage = ((global::System.Windows.Controls.Grid)(target));
+            return;
+            }
+            this._contentLoaded = true;
+        }
+    }
+}
