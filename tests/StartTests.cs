@@ -16,9 +16,7 @@ public class StartTests
 
         // App.xaml, the application definition, is compiled to code; every other XAML file to a layout.
         var layouts = Directory.GetFiles(ProjectFiles.SourceFolder, "*.xaml", SearchOption.AllDirectories)
-            .Where(path => !path.Contains(Path.DirectorySeparatorChar + "obj" + Path.DirectorySeparatorChar)
-                && !path.Contains(Path.DirectorySeparatorChar + "bin" + Path.DirectorySeparatorChar)
-                && Path.GetFileName(path) != "App.xaml")
+            .Where(path => Path.GetFileName(path) != "App.xaml")
             .Select(ProjectFiles.LayoutKey)
             .ToList();
         Assert.Contains("firstrunwindow.baml", layouts);
